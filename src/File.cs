@@ -48,7 +48,7 @@ namespace ExpBaiduCatalog.Model
             // Negative sizes also land here and come back unscaled, for example "-5B".
             if (size < kSize)//小于1024全部都用%B表示
             {
-                return (size) + "B";
+                return size + "B";
             }
             else
                 if (size < Math.Pow(kSize, 2))
